@@ -1,17 +1,13 @@
 using DevExpress.Data;
 using DevExpress.Utils;
-using DevExpress.Utils.KeyboardHandler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.XtraEditors.Repository;
 using System;
 using System.ComponentModel;
-using DevExpress.XtraEditors.Popup;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Drawing;
 
 namespace RenvoVio
 {
