@@ -45,7 +45,7 @@ namespace RenvoVio
 
         public bool BtnEditEnabled { get { return this.Btn_Edit.Enabled; } set { this.Btn_Edit.Enabled = value; } }
 
-        public bool BtnEditVisible { get { return this.Btn_Save.Visible; } set { this.Btn_Save.Visible = value; } }
+        public bool BtnEditVisible { get { return this.Btn_Edit.Visible; } set { this.Btn_Edit.Visible = value; } }
         public bool BtnPrintEnabled { get { return this.Btn_Print.Enabled; } set { this.Btn_Print.Enabled = value; } }
 
         public bool BtnPrintVisible { get { return this.Btn_Print.Visible; } set { this.Btn_Print.Visible = value; } }

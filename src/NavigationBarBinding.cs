@@ -37,7 +37,7 @@ namespace RenvoVio
         public bool BtnDeleteEnabled { get { return Btn_Delete.Enabled; } set { Btn_Delete.Enabled = value; } }
         public bool BtnDeleteVisible { get { return Btn_Delete.Visible; } set { Btn_Delete.Visible = value; } }
         public bool BtnEditEnabled { get { return Btn_Edit.Enabled; } set { Btn_Edit.Enabled = value; } }
-        public bool BtnEditVisible { get { return Btn_Save.Visible; } set { Btn_Save.Visible = value; } }
+        public bool BtnEditVisible { get { return Btn_Edit.Visible; } set { Btn_Edit.Visible = value; } }
         public bool BtnPrintEnabled { get { return Btn_Print.Enabled; } set { Btn_Print.Enabled = value; } }
         public bool BtnPrintVisible { get { return Btn_Print.Visible; } set { Btn_Print.Visible = value; } }
 
