@@ -22,6 +22,7 @@ namespace RenvoVio.Example
             navigationBar.TextIDVisible = true;
             navigationBar.BtnRVisible = true;
             LogEvents(navigationBar);
+            navigationBarBinding.BtnRVisible = true;
             LogEvents(navigationBarBinding);
 
             DataTable branches = new DataTable();

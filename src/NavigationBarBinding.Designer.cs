@@ -425,7 +425,7 @@ namespace RenvoVio
             this.pictureEdit1.TabIndex = 254;
             this.pictureEdit1.ToolTip = "To Invoice";
             this.pictureEdit1.Visible = false;
-            this.pictureEdit1.EditValueChanged += new System.EventHandler(this.pictureEdit1_EditValueChanged);
+            this.pictureEdit1.Click += new System.EventHandler(this.pictureEdit1_EditValueChanged);
             // 
             // NavigationBarBinding
             // 

@@ -278,7 +278,7 @@ namespace RenvoVio
         }
 
         /// <summary>
-        /// BtnRClick is raised from pictureEdit1's EditValueChanged, and the designer starts that
+        /// BtnRClick is raised from a click on pictureEdit1, and the designer starts that
         /// control hidden.
         /// </summary>
         private void pictureEdit1_EditValueChanged(object sender, EventArgs e)

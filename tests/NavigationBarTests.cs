@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using Xunit;
 
 namespace RenvoVio.Tests
@@ -78,7 +77,6 @@ namespace RenvoVio.Tests
                 {
                     Ui.Click(bar, button);
                 }
-                Ui.Find<PictureEdit>(bar, "pictureEdit1").EditValue = null;
                 bar.TextEditID.Text = "42";
                 List<string> expected = new List<string> { "BtnNewClick", "BtnSaveClick" };
                 expected.AddRange(ButtonEvents);
