@@ -27,10 +27,10 @@ namespace RenvoVio
         {
             get
             {
-                // Formats EditValue as text and parses it back using the current culture. A null
-                // EditValue throws NullReferenceException, and text that is not a date throws
+                // A DateTime EditValue is returned whole, a null one as DateTime.MinValue, and text
+                // is parsed using the current culture; text that is not a date throws
                 // FormatException.
-                return DateTime.Parse(searchLookUpEdit.EditValue.ToString());
+                return Convert.ToDateTime(searchLookUpEdit.EditValue);
             }
         }
         /// <summary>

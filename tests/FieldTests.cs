@@ -15,17 +15,17 @@ namespace RenvoVio.Tests
             List<object> senders = new List<object>();
             field.EditValueChanged += (sender, e) => senders.Add(sender);
 
-            field.EditValue = new DateTime(2024, 5, 17);
+            field.EditValue = new DateTime(2024, 5, 17, 10, 30, 15, 250);
 
             Assert.Equal(new object[] { field }, senders);
-            Assert.Equal(new DateTime(2024, 5, 17), field.ValueDateTime);
+            Assert.Equal(new DateTime(2024, 5, 17, 10, 30, 15, 250), field.ValueDateTime);
         }
 
         [Fact]
-        public void ValueDateTimeWithNoDateThrows()
+        public void ValueDateTimeWithNoDateIsMinValue()
         {
             DateTimeControl field = new DateTimeControl { EditValue = null };
-            Assert.Throws<NullReferenceException>(() => field.ValueDateTime);
+            Assert.Equal(DateTime.MinValue, field.ValueDateTime);
         }
 
         [Fact]
