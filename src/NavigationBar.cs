@@ -153,14 +153,12 @@ namespace RenvoVio
             }
         }
 
-        /// <summary>
-        /// Unlike first, previous and last, this does not reset the button states.
-        /// </summary>
         private void Btn_Next_EditValueChanged(object sender, EventArgs e)
         {
             if (this.BtnNextClick != null)
             {
                 this.BtnNextClick.Invoke(this, e);
+                this.ChangeStutus1();
 
             }
         }

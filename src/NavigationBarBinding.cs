@@ -69,8 +69,8 @@ namespace RenvoVio
         }
         /// <summary>
         /// Adding state: only Save stays enabled, and the ID search box is locked so the record
-        /// cannot change mid-entry. Only Save, First, Previous, Last and Copy call ChangeStutus1 to
-        /// leave this state.
+        /// cannot change mid-entry. Only Save, First, Previous, Next, Last and Copy call
+        /// ChangeStutus1 to leave this state.
         /// </summary>
         private void ChangeStutus2()
         {
@@ -108,7 +108,7 @@ namespace RenvoVio
             if (BtnNextClick != null)
             {
                 BtnNextClick(this, e);
-               
+                ChangeStutus1();
             }
         }
 

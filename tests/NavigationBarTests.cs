@@ -88,7 +88,7 @@ namespace RenvoVio.Tests
         [Theory]
         [InlineData(typeof(NavigationBar))]
         [InlineData(typeof(NavigationBarBinding))]
-        public void ClicksChangeNoStateWithoutHandlerNorAfterNextEditDeletePrintFind(Type type)
+        public void ClicksChangeNoStateWithoutHandlerNorAfterEditDeletePrintFindButNextBrowses(Type type)
         {
             dynamic bar = Activator.CreateInstance(type);
             Ui.Click(bar, "Btn_New");
@@ -97,12 +97,16 @@ namespace RenvoVio.Tests
 
             Record(bar, "BtnNewClick", "BtnNextClick", "BtnEditClick", "BtnDeleteClick", "BtnPrintClick", "BtnFindClick");
             Ui.Click(bar, "Btn_New");
-            foreach (string button in new[] { "Btn_Next", "Btn_Edit", "Btn_Delete", "Btn_Print", "Btn_Find" })
+            foreach (string button in new[] { "Btn_Edit", "Btn_Delete", "Btn_Print", "Btn_Find" })
             {
                 Ui.Click(bar, button);
             }
             Assert.True(bar.BtnSaveEnabled);
             Assert.False(bar.BtnNewEnabled);
+
+            Ui.Click(bar, "Btn_Next");
+            Assert.False(bar.BtnSaveEnabled);
+            Assert.True(bar.BtnNewEnabled && bar.BtnEditEnabled && bar.BtnDeleteEnabled);
         }
 
         [Theory]
