@@ -88,7 +88,7 @@ namespace RenvoVio
             this.Name = "DateTimeControl";
             this.Padding = new System.Windows.Forms.Padding(2);
             this.Size = new System.Drawing.Size(213, 43);
-            this.Load += new System.EventHandler(this.TextEditControl_Load);
+            this.Load += new System.EventHandler(this.DateTimeControl_Load);
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit.Properties.CalendarTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dxErrorProvider1)).EndInit();

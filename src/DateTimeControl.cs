@@ -90,7 +90,7 @@ namespace RenvoVio
             this.searchLookUpEdit.Properties.NullText = "";
         }
 
-        private void TextEditControl_Load(object sender, EventArgs e)
+        private void DateTimeControl_Load(object sender, EventArgs e)
         {
         }
     }

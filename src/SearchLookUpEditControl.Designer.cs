@@ -135,7 +135,7 @@ namespace RenvoVio
             this.searchLookUpEdit.Properties.NullText = "";
         }
 
-        private void TextEditControl_Load(object sender, EventArgs e)
+        private void SearchLookUpEditControl_Load(object sender, EventArgs e)
         {
           
         }
@@ -244,7 +244,7 @@ namespace RenvoVio
             Name = "SearchLookUpEditControl";
             Padding = new System.Windows.Forms.Padding(2);
             Size = new System.Drawing.Size(213, 43);
-            Load += TextEditControl_Load;
+            Load += SearchLookUpEditControl_Load;
             ((System.ComponentModel.ISupportInitialize)searchLookUpEdit.Properties).EndInit();
             ((System.ComponentModel.ISupportInitialize)dxErrorProvider1).EndInit();
             ResumeLayout(false);
