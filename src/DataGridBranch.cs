@@ -132,18 +132,18 @@ namespace RenvoVio
             // Writing the header below fires rjSelectAll_CheckedChanged; IsChiledStop makes that
             // handler return instead of pushing the state back to all rows.
             IsChiledStop = true;
-            int wrongData = 0;
+            int uncheckedCount = 0;
             foreach (var item in stackPanel1.Controls)
             {
                 if (!((RowDetailsViewBranch)item).IsSelect)
                 {
-                    wrongData++;
+                    uncheckedCount++;
                 }
 
             }
-            // The header is checked only when no row is unselected. With no rows, wrongData stays
-            // 0 and the header shows checked.
-            if (wrongData > 0)
+            // The header is checked only when no row is unselected. With no rows, uncheckedCount
+            // stays 0 and the header shows checked.
+            if (uncheckedCount > 0)
             {
                 CheckedStaterjSelectAll = CheckState.Unchecked;
             }
@@ -175,8 +175,7 @@ namespace RenvoVio
         {
             get
             {
-                List<string> g = new List<string>();
-                g.Clear();
+                List<string> guids = new List<string>();
                 // The typed foreach casts each child, so any other kind of control in stackPanel1
                 // throws InvalidCastException.
                 foreach (RowDetailsViewBranch item in stackPanel1.Controls)
@@ -185,10 +184,10 @@ namespace RenvoVio
                     {
                         // IDs are trimmed so they compare equal to the trimmed values matched in
                         // ChangeBranch.
-                        g.Add(item.ID.Trim());
+                        guids.Add(item.ID.Trim());
                     }
                 }
-                return g;
+                return guids;
             }
         }
         /// <summary>
@@ -203,17 +202,17 @@ namespace RenvoVio
             {
                 for (int i = 0; i < data.Rows.Count; i++)
                 {
-                    RowDetailsViewBranch RowDetailsViewR = new RowDetailsViewBranch()
+                    RowDetailsViewBranch row = new RowDetailsViewBranch()
                     {
                         ID = data.Rows[i]["Guid"].ToString(),
                         LabelCode = (data.Rows[i][t == 2 ? "Code" : "CardNo"].ToString()) ?? "",
                         Label = (data.Rows[i][t == 2 ? "Name" : "NameA"].ToString()) ?? "",
                     };
-                    RowDetailsViewR.SelectOnChange += SelectOnChange;
-                    RowDetailsViewR.index(i);
-                    RowDetailsViewR.Dock = DockStyle.Top;
+                    row.SelectOnChange += SelectOnChange;
+                    row.index(i);
+                    row.Dock = DockStyle.Top;
 
-                    AddToStack(RowDetailsViewR);
+                    AddToStack(row);
                 }
             }
         }
@@ -231,7 +230,7 @@ namespace RenvoVio
                     // Exact, case-sensitive match on trimmed strings. Each selected row is
                     // compared against every row, so 10 selected by 200 rows means 2000
                     // comparisons.
-                    if (selectedBranch.Rows[x]["GuidBranch"].ToString().Trim() == item.ID.ToString().Trim())
+                    if (selectedBranch.Rows[x]["GuidBranch"].ToString().Trim() == item.ID.Trim())
                     {
                         item.CheckedStateSelect = CheckState.Checked;
                     }
