@@ -63,7 +63,7 @@ namespace RenvoVio
 
 
         #region Btn Click 
-        #region Btn Click Perrty
+        #region Btn Click Events
         [Category("Action"), Browsable(true), Description("Invoked when user BtnFirst BtnFirstClick")]
         public event EventHandler BtnFirstClick;
         [Category("Action"), Browsable(true), Description("Invoked when user BtnPreClick BtnPreClick")]

@@ -15,7 +15,7 @@ namespace RenvoVio
             
              BtnPrintVisible= false;
         }
-        #region Decleartion
+        #region Declaration
         public TextEdit TextEditSerial { get { return textSerial; } set { textSerial = value; } }
         public TextEdit TextEditID { get { return searchControl1; } set { searchControl1 = value; } }
         public bool TextIDVisible { get { return searchControl1.Visible; } set { searchControl1.Visible = value; } }

@@ -15,7 +15,7 @@ namespace RenvoVio
         private Guna.UI2.WinForms.Guna2Elipse guna2Elipse2;
         private DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider dxErrorProvider1;
 
-        #region Propreties
+        #region Properties
         public object EditValue
         {
             get
